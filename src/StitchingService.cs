@@ -510,6 +510,74 @@ namespace Rendario.Stitching.ServiceClient {
     }
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ServiceResults", Namespace="http://schemas.datacontract.org/2004/07/Rendario.Stitching.ServiceInterfaces")]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(Rendario.Stitching.ServiceClient.OptimizationResults))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(Rendario.Stitching.ServiceClient.ImageStitchingResults))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(Rendario.Stitching.ServiceClient.ImageRegistrationResults))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(Rendario.Stitching.ServiceClient.PositioningResults))]
+    public class ServiceResults : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="PositioningResults", Namespace="http://schemas.datacontract.org/2004/07/Rendario.Stitching.ServiceInterfaces")]
+    public class PositioningResults : Rendario.Stitching.ServiceClient.ServiceResults {
+        
+        private Rendario.Stitching.Types.TileRegistrationCollection RegistrationsField;
+        
+        private Rendario.Stitching.Types.TileSet TileSetField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public Rendario.Stitching.Types.TileRegistrationCollection Registrations {
+            get {
+                return this.RegistrationsField;
+            }
+            set {
+                this.RegistrationsField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public Rendario.Stitching.Types.TileSet TileSet {
+            get {
+                return this.TileSetField;
+            }
+            set {
+                this.TileSetField = value;
+            }
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="RegistrationOptions", Namespace="http://schemas.datacontract.org/2004/07/Rendario.Stitching.ServiceInterfaces")]
+    public class RegistrationOptions : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public class StitchingServiceClient : System.ServiceModel.DuplexClientBase<IStitchingService>, IStitchingService {
         

@@ -44,7 +44,8 @@ public class StitchingServiceProxy : IStitchingServiceProxy, IStitchingEvents
         // The callback graph limit lives on this behavior, and callback results can carry whole
         // tile sets and registration collections.
         CallbackBehaviorAttribute behavior = outbound.Endpoint.Behaviors.Find<CallbackBehaviorAttribute>();
-        behavior.MaxItemsInObjectGraph = int.MaxValue;
+        if (behavior != null)
+            behavior.MaxItemsInObjectGraph = int.MaxValue;
     }
 
     /// <summary>
